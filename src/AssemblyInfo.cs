@@ -18,3 +18,4 @@ using System.Runtime.InteropServices;
 [assembly: NeutralResourcesLanguage("en-US")]
 [assembly: AssemblyInformationalVersion("1.5.14.19")]
 [assembly: AssemblyVersion("1.5.14.19")]
+[assembly: InternalsVisibleTo("Ragham.Tests")]

@@ -206,9 +206,9 @@ namespace Ragham
 			if(this.ReadOnly)
 				return;
 			base.OnKeyDown(e);
-			// Only digit keys, Delete and Backspace get past this point; all other keys are
+			// Only digit keys, Delete, Backspace and Space get past this point; all other keys are
 			// ignored.
-			if(!(e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0 || e.KeyCode == Keys.D1 || e.KeyCode == Keys.NumPad1 || e.KeyCode == Keys.D2 || e.KeyCode == Keys.NumPad2 || e.KeyCode == Keys.D3 || e.KeyCode == Keys.NumPad3 || e.KeyCode == Keys.D4 || e.KeyCode == Keys.NumPad4 || e.KeyCode == Keys.D5 || e.KeyCode == Keys.NumPad5 || e.KeyCode == Keys.D6 || e.KeyCode == Keys.NumPad6 || e.KeyCode == Keys.D7 || e.KeyCode == Keys.NumPad7 || e.KeyCode == Keys.D8 || e.KeyCode == Keys.NumPad8 || e.KeyCode == Keys.D9 || e.KeyCode == Keys.NumPad9 || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back) || e.KeyCode == Keys.Space)
+			if(!(e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0 || e.KeyCode == Keys.D1 || e.KeyCode == Keys.NumPad1 || e.KeyCode == Keys.D2 || e.KeyCode == Keys.NumPad2 || e.KeyCode == Keys.D3 || e.KeyCode == Keys.NumPad3 || e.KeyCode == Keys.D4 || e.KeyCode == Keys.NumPad4 || e.KeyCode == Keys.D5 || e.KeyCode == Keys.NumPad5 || e.KeyCode == Keys.D6 || e.KeyCode == Keys.NumPad6 || e.KeyCode == Keys.D7 || e.KeyCode == Keys.NumPad7 || e.KeyCode == Keys.D8 || e.KeyCode == Keys.NumPad8 || e.KeyCode == Keys.D9 || e.KeyCode == Keys.NumPad9 || e.KeyCode == Keys.Delete || e.KeyCode == Keys.Back || e.KeyCode == Keys.Space))
 				return;
 			if((e.KeyCode == Keys.D0 || e.KeyCode == Keys.NumPad0) && string.IsNullOrEmpty(Text))
 				return;
