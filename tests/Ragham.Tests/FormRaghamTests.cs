@@ -100,12 +100,16 @@ namespace Ragham.Tests
         {
             Form.Location = new Point(40, 50);
             Field<RadioButton>("radioButtonOptionsTooman").Checked = true;
+            // As on a first start, Font has no stored value and comes from its default.
+            Settings.Default.PropertyValues["Font"].SerializedValue = null;
+            Settings.Default.PropertyValues["Font"].Deserialized = false;
             Form.Close();
             Settings.Default.Reload();
             Form = new FormRagham();
             Form.Show();
             Assert.Equal(new Point(40, 50), Form.Location);
             Assert.True(Field<RadioButton>("radioButtonOptionsTooman").Checked);
+            Assert.Equal("Tahoma", Settings.Default.Font);
         }
 
         [Fact]
